@@ -16,7 +16,7 @@ namespace WpfApplication1
         {
             InitializeComponent();
 
-            Uni_form_Grid.Children.Clear();
+            ColorGrid.Children.Clear();
 
             // Iterate over all the brushes in the Brushes class.
             Type objType = typeof(Brushes);
@@ -40,7 +40,7 @@ namespace WpfApplication1
                 rectangle.Stroke = Brushes.Black;
                 rectangle.MouseDown += new System.Windows.Input.MouseButtonEventHandler(rectangle_MouseDown);
                 // The UniformGrid sizes every swatch equally.
-                Uni_form_Grid.Children.Add(rectangle);
+                ColorGrid.Children.Add(rectangle);
             }
         }
 
