@@ -19,8 +19,7 @@ namespace WpfApplication1
             ColorGrid.Children.Clear();
 
             // Iterate over all the brushes in the Brushes class.
-            Type objType = typeof(Brushes);
-            System.Reflection.PropertyInfo[] properties = objType.GetProperties();
+            System.Reflection.PropertyInfo[] properties = typeof(Brushes).GetProperties();
 
             foreach (System.Reflection.PropertyInfo info in properties)
             {
